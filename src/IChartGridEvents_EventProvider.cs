@@ -1,0 +1,107 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Collections;
+
+namespace TeeChart{
+	/// <summary>
+	/// Classe pour gérer les événements de ChartGrid
+	/// </summary>
+	internal sealed class IChartGridEvents_EventProvider: IChartGridEvents_Event,IDisposable
+	{
+		/// <summary>
+		/// Set once by the constructor; the event interface is looked up from this container only
+		/// when the first handler is added.
+		/// </summary>
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+		private ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+		/// <summary>
+		/// Runs lazily from the first add_ call, and again after the last handler has been removed,
+		/// because removal clears both the connection point and the helper list.
+		/// </summary>
+		private void Init()
+		{
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP=null;
+			Guid IID_IChartGridEvents = new Guid(new byte[]{(byte)0xc6,(byte)0xd2,(byte)0xdf,(byte)0x4f,(byte)0x12,(byte)0xb5,(byte)0x50,(byte)0x4a,(byte)0xb2,(byte)0xf3,(byte)0xe8,(byte)0x38,(byte)0xcd,(byte)0x05,(byte)0x28,(byte)0xfb});
+			m_ConnectionPointContainer.FindConnectionPoint(ref IID_IChartGridEvents, out pCP);
+			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		public void add_OnClick(IChartGridEvents_OnClickEventHandler value)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				IChartGridEvents_SinkHelper aEventSinkHelper = new IChartGridEvents_SinkHelper();
+				int iCookie=0;
+				// Every handler gets its own sink and Advise call, so the control holds one
+				// connection per subscribed delegate.
+				m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
+				// The cookie is kept on the sink because Unadvise needs it to detach that exact
+				// connection.
+				aEventSinkHelper.m_dwCookie=iCookie;
+				aEventSinkHelper.m_OnClickDelegate = value;
+				m_aEventSinkHelpers.Add(aEventSinkHelper);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		/// <summary>
+		/// The list is null until the first add, so calling this before any handler has been added
+		/// throws.
+		/// </summary>
+		public void remove_OnClick(IChartGridEvents_OnClickEventHandler value)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				int iLen = m_aEventSinkHelpers.Count;
+				for (int i=0;i < iLen;i++)
+				{
+					IChartGridEvents_SinkHelper aEventSinkHelper = (IChartGridEvents_SinkHelper) m_aEventSinkHelpers[i];
+					if ((aEventSinkHelper.m_OnClickDelegate != null) && (aEventSinkHelper.m_OnClickDelegate.Equals(value)))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+						// iLen was read before RemoveAt, so this is true when the list just became
+						// empty; the connection point is released and the next add calls Init
+						// again.
+						if (iLen - 1 == 0)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							this.m_ConnectionPoint=null;
+							this.m_aEventSinkHelpers=null;
+						}
+						// Only the first matching sink is removed; a delegate added twice needs
+						// two removals.
+						break;
+					}
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		public IChartGridEvents_EventProvider(object obj)
+		{
+			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) obj;
+		}
+
+		public void Dispose()
+		{
+			// Nothing is unadvised here; connections stay open until each handler is removed.
+			GC.SuppressFinalize(this);
+		}
+	}
+
+}

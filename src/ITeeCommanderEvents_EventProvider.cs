@@ -1,0 +1,101 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Collections;
+
+namespace TeeChart{
+	/// <summary>
+	/// Classe pour gérer les événements de TeeCommander
+	/// </summary>
+	internal sealed class ITeeCommanderEvents_EventProvider: ITeeCommanderEvents_Event,IDisposable
+	{
+		/// <summary>
+		/// Set once by the constructor; FindConnectionPoint runs only when the first handler is
+		/// added.
+		/// </summary>
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+		private ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+		/// <summary>
+		/// Called from add_OnEditedChart whenever the connection point is null, which is the case
+		/// at first use and again after the last handler is removed.
+		/// </summary>
+		private void Init()
+		{
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP=null;
+			Guid IID_ITeeCommanderEvents = new Guid(new byte[]{(byte)0xb2,(byte)0x07,(byte)0x7f,(byte)0x85,(byte)0x34,(byte)0x37,(byte)0xf0,(byte)0x4a,(byte)0xa0,(byte)0x5e,(byte)0x64,(byte)0xd8,(byte)0x33,(byte)0x09,(byte)0x7e,(byte)0x76});
+			m_ConnectionPointContainer.FindConnectionPoint(ref IID_ITeeCommanderEvents, out pCP);
+			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		public void add_OnEditedChart(ITeeCommanderEvents_OnEditedChartEventHandler value)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				ITeeCommanderEvents_SinkHelper aEventSinkHelper = new ITeeCommanderEvents_SinkHelper();
+				int iCookie=0;
+				// One sink and one Advise call per handler; the control then calls that sink for
+				// each edit notification.
+				m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
+				// Unadvise needs this cookie, so it is stored on the sink it belongs to.
+				aEventSinkHelper.m_dwCookie=iCookie;
+				aEventSinkHelper.m_OnEditedChartDelegate = value;
+				m_aEventSinkHelpers.Add(aEventSinkHelper);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnEditedChart(ITeeCommanderEvents_OnEditedChartEventHandler value)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				// The list is null before the first add and after the last removal, so calling
+				// remove at those times throws.
+				int iLen = m_aEventSinkHelpers.Count;
+				for (int i=0;i < iLen;i++)
+				{
+					ITeeCommanderEvents_SinkHelper aEventSinkHelper = (ITeeCommanderEvents_SinkHelper) m_aEventSinkHelpers[i];
+					if ((aEventSinkHelper.m_OnEditedChartDelegate != null) && (aEventSinkHelper.m_OnEditedChartDelegate.Equals(value)))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+						// The count was taken before RemoveAt, so 1 here means the list is now
+						// empty and the connection point can be released.
+						if (iLen - 1 == 0)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							this.m_ConnectionPoint=null;
+							this.m_aEventSinkHelpers=null;
+						}
+						break;
+					}
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		public ITeeCommanderEvents_EventProvider(object obj)
+		{
+			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) obj;
+		}
+
+		public void Dispose()
+		{
+			// No Unadvise happens here; handlers stay connected until they are removed one by one.
+			GC.SuppressFinalize(this);
+		}
+	}
+
+}

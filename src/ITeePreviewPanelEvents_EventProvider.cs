@@ -1,0 +1,154 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Collections;
+
+namespace TeeChart{
+	/// <summary>
+	/// Classe pour gérer les événements de TeePreviewPanel
+	/// </summary>
+	internal sealed class ITeePreviewPanelEvents_EventProvider: ITeePreviewPanelEvents_Event,IDisposable
+	{
+		/// <summary>
+		/// Both preview events share this connection point and helper list; removing the last
+		/// handler of either kind releases it for both.
+		/// </summary>
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+		private ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+		/// <summary>
+		/// Called lazily whenever the connection point is null, so a new Advise cycle can start
+		/// after a full teardown.
+		/// </summary>
+		private void Init()
+		{
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP=null;
+			Guid IID_ITeePreviewPanelEvents = new Guid(new byte[]{(byte)0x61,(byte)0x15,(byte)0x31,(byte)0x81,(byte)0xbc,(byte)0x54,(byte)0x0a,(byte)0x4d,(byte)0xa6,(byte)0xbc,(byte)0xb0,(byte)0xe5,(byte)0x1d,(byte)0xb2,(byte)0xf1,(byte)0x16});
+			m_ConnectionPointContainer.FindConnectionPoint(ref IID_ITeePreviewPanelEvents, out pCP);
+			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+			m_aEventSinkHelpers = new ArrayList();
+		}
+
+		public void add_OnAfterDraw(ITeePreviewPanelEvents_OnAfterDrawEventHandler value)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				ITeePreviewPanelEvents_SinkHelper aEventSinkHelper = new ITeePreviewPanelEvents_SinkHelper();
+				int iCookie=0;
+				// Each handler is advised separately, so the control calls every sink for each
+				// event, and a sink acts only on its own kind.
+				m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
+				aEventSinkHelper.m_dwCookie=iCookie;
+				// Set after Advise, so a notification that arrives in between finds a null
+				// delegate and is ignored.
+				aEventSinkHelper.m_OnAfterDrawDelegate = value;
+				m_aEventSinkHelpers.Add(aEventSinkHelper);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnAfterDraw(ITeePreviewPanelEvents_OnAfterDrawEventHandler value)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				// Throws before the first add and after the last removal, because the list is null
+				// then.
+				int iLen = m_aEventSinkHelpers.Count;
+				for (int i=0;i < iLen;i++)
+				{
+					ITeePreviewPanelEvents_SinkHelper aEventSinkHelper = (ITeePreviewPanelEvents_SinkHelper) m_aEventSinkHelpers[i];
+					if ((aEventSinkHelper.m_OnAfterDrawDelegate != null) && (aEventSinkHelper.m_OnAfterDrawDelegate.Equals(value)))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+						// iLen counts AfterDraw and ChangeMargins sinks together; release happens
+						// only when both kinds are gone.
+						if (iLen - 1 == 0)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							this.m_ConnectionPoint=null;
+							this.m_aEventSinkHelpers=null;
+						}
+						break;
+					}
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		public void add_OnChangeMargins(ITeePreviewPanelEvents_OnChangeMarginsEventHandler value)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint == null)
+					Init();
+
+				ITeePreviewPanelEvents_SinkHelper aEventSinkHelper = new ITeePreviewPanelEvents_SinkHelper();
+				int iCookie=0;
+				m_ConnectionPoint.Advise(aEventSinkHelper, out iCookie);
+				aEventSinkHelper.m_dwCookie=iCookie;
+				aEventSinkHelper.m_OnChangeMarginsDelegate = value;
+				m_aEventSinkHelpers.Add(aEventSinkHelper);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		public void remove_OnChangeMargins(ITeePreviewPanelEvents_OnChangeMarginsEventHandler value)
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				// Only the ChangeMargins field is compared, so AfterDraw sinks are skipped even
+				// when value is null.
+				int iLen = m_aEventSinkHelpers.Count;
+				for (int i=0;i < iLen;i++)
+				{
+					ITeePreviewPanelEvents_SinkHelper aEventSinkHelper = (ITeePreviewPanelEvents_SinkHelper) m_aEventSinkHelpers[i];
+					if ((aEventSinkHelper.m_OnChangeMarginsDelegate != null) && (aEventSinkHelper.m_OnChangeMarginsDelegate.Equals(value)))
+					{
+						m_aEventSinkHelpers.RemoveAt(i);
+						m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+						if (iLen - 1 == 0)
+						{
+							Marshal.ReleaseComObject(m_ConnectionPoint);
+							this.m_ConnectionPoint=null;
+							this.m_aEventSinkHelpers=null;
+						}
+						break;
+					}
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
+		public ITeePreviewPanelEvents_EventProvider(object obj)
+		{
+			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) obj;
+		}
+
+		public void Dispose()
+		{
+			// Does not unadvise; any remaining sinks stay connected to the control.
+			GC.SuppressFinalize(this);
+		}
+	}
+
+}
