@@ -35,5 +35,6 @@ namespace TeeChart{
 		[DispId(20)]
 		[return:MarshalAs(UnmanagedType.Interface)]
 		public virtual extern IChartGridRows Rows();
+		public virtual extern event IChartGridEvents_OnClickEventHandler OnClick;
 	}
 }

@@ -92,6 +92,8 @@ namespace TeeChart{
 			}
 		}
 
+		event IChartGridEvents_OnClickEventHandler IChartGridEvents_Event.OnClick { add { add_OnClick(value); } remove { remove_OnClick(value); } }
+
 		public IChartGridEvents_EventProvider(object obj)
 		{
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) obj;

@@ -86,6 +86,8 @@ namespace TeeChart{
 			}
 		}
 
+		event ITeeCommanderEvents_OnEditedChartEventHandler ITeeCommanderEvents_Event.OnEditedChart { add { add_OnEditedChart(value); } remove { remove_OnEditedChart(value); } }
+
 		public ITeeCommanderEvents_EventProvider(object obj)
 		{
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) obj;

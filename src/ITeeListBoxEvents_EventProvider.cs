@@ -354,6 +354,13 @@ namespace TeeChart{
 			}
 		}
 
+		event ITeeListBoxEvents_OnMouseMoveEventHandler ITeeListBoxEvents_Event.OnMouseMove { add { add_OnMouseMove(value); } remove { remove_OnMouseMove(value); } }
+		event ITeeListBoxEvents_OnMouseDownEventHandler ITeeListBoxEvents_Event.OnMouseDown { add { add_OnMouseDown(value); } remove { remove_OnMouseDown(value); } }
+		event ITeeListBoxEvents_OnMouseUpEventHandler ITeeListBoxEvents_Event.OnMouseUp { add { add_OnMouseUp(value); } remove { remove_OnMouseUp(value); } }
+		event ITeeListBoxEvents_OnChangeActiveEventHandler ITeeListBoxEvents_Event.OnChangeActive { add { add_OnChangeActive(value); } remove { remove_OnChangeActive(value); } }
+		event ITeeListBoxEvents_OnClickEventHandler ITeeListBoxEvents_Event.OnClick { add { add_OnClick(value); } remove { remove_OnClick(value); } }
+		event ITeeListBoxEvents_OnDblClickSeriesEventHandler ITeeListBoxEvents_Event.OnDblClickSeries { add { add_OnDblClickSeries(value); } remove { remove_OnDblClickSeries(value); } }
+
 		public ITeeListBoxEvents_EventProvider(object obj)
 		{
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) obj;

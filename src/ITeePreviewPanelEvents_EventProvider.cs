@@ -139,6 +139,9 @@ namespace TeeChart{
 			}
 		}
 
+		event ITeePreviewPanelEvents_OnAfterDrawEventHandler ITeePreviewPanelEvents_Event.OnAfterDraw { add { add_OnAfterDraw(value); } remove { remove_OnAfterDraw(value); } }
+		event ITeePreviewPanelEvents_OnChangeMarginsEventHandler ITeePreviewPanelEvents_Event.OnChangeMargins { add { add_OnChangeMargins(value); } remove { remove_OnChangeMargins(value); } }
+
 		public ITeePreviewPanelEvents_EventProvider(object obj)
 		{
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) obj;

@@ -212,6 +212,82 @@ namespace TeeChart
         [DispIdAttribute(204)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void ApplyCustomPalette([MarshalAs(UnmanagedType.Struct)] [In()] object colorArray);
+        
+        public virtual extern event ITChartEvents_OnAnnotationToolClickEventHandler OnAnnotationToolClick;
+        public virtual extern event ITChartEvents_OnSelectorToolSelectedEventHandler OnSelectorToolSelected;
+        public virtual extern event ITChartEvents_OnSelectorToolResizingEventHandler OnSelectorToolResizing;
+        public virtual extern event ITChartEvents_OnSelectorToolResizedEventHandler OnSelectorToolResized;
+        public virtual extern event ITChartEvents_OnSelectorToolDraggingEventHandler OnSelectorToolDragging;
+        public virtual extern event ITChartEvents_OnSelectorToolDraggedEventHandler OnSelectorToolDragged;
+        public virtual extern event ITChartEvents_OnDrawLineToolSelectingEventHandler OnDrawLineToolSelecting;
+        public virtual extern event ITChartEvents_OnDragPointToolDragPointEventHandler OnDragPointToolDragPoint;
+        public virtual extern event ITChartEvents_OnColorLineToolEndDragLineEventHandler OnColorLineToolEndDragLine;
+        public virtual extern event ITChartEvents_OnColorLineToolDragLineEventHandler OnColorLineToolDragLine;
+        public virtual extern event ITChartEvents_OnColorLineToolBeginDragLineEventHandler OnColorLineToolBeginDragLine;
+        public virtual extern event ITChartEvents_OnRotateToolRotateEventHandler OnRotateToolRotate;
+        public virtual extern event ITChartEvents_OnColorBandToolClickEventHandler OnColorBandToolClick;
+        public virtual extern event ITChartEvents_OnLegendDrawSymbolEventHandler OnLegendDrawSymbol;
+        public virtual extern event ITChartEvents_OnDrawAxisLabelEventHandler OnDrawAxisLabel;
+        public virtual extern event ITChartEvents_OnSurfaceNearestToolSelectCellEventHandler OnSurfaceNearestToolSelectCell;
+        public virtual extern event ITChartEvents_OnLegendScrollBarToolScrolledEventHandler OnLegendScrollBarToolScrolled;
+        public virtual extern event ITChartEvents_OnKeyUpEventHandler OnKeyUp;
+        public virtual extern event ITChartEvents_OnKeyDownEventHandler OnKeyDown;
+        public virtual extern event ITChartEvents_OnBeforePrintEventHandler OnBeforePrint;
+        public virtual extern event ITChartEvents_OnNearestToolChangeEventHandler OnNearestToolChange;
+        public virtual extern event ITChartEvents_OnGaugeChangeEventHandler OnGaugeChange;
+        public virtual extern event ITChartEvents_OnCompressFunctionGetDateEventHandler OnCompressFunctionGetDate;
+        public virtual extern event ITChartEvents_OnFunctionCalculateEventHandler OnFunctionCalculate;
+        public virtual extern event ITChartEvents_OnGanttToolResizeBarEventHandler OnGanttToolResizeBar;
+        public virtual extern event ITChartEvents_OnGanttToolDragBarEventHandler OnGanttToolDragBar;
+        public virtual extern event ITChartEvents_OnSeriesAnimationToolStepEventHandler OnSeriesAnimationToolStep;
+        public virtual extern event ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler OnSeriesContourBeforeDrawLevel;
+        public virtual extern event ITChartEvents_OnMouseLeaveSeriesEventHandler OnMouseLeaveSeries;
+        public virtual extern event ITChartEvents_OnMouseEnterSeriesEventHandler OnMouseEnterSeries;
+        public virtual extern event ITChartEvents_OnSeriesBeforeAddEventHandler OnSeriesBeforeAdd;
+        public virtual extern event ITChartEvents_OnCalendarSeriesChangeEventHandler OnCalendarSeriesChange;
+        public virtual extern event ITChartEvents_OnDrawLineToolSelectLineEventHandler OnDrawLineToolSelectLine;
+        public virtual extern event ITChartEvents_OnDrawLineToolDraggedLineEventHandler OnDrawLineToolDraggedLine;
+        public virtual extern event ITChartEvents_OnDrawLineToolNewLineEventHandler OnDrawLineToolNewLine;
+        public virtual extern event ITChartEvents_OnDrawLineToolLineDragEventHandler OnDrawLineToolLineDrag;
+        public virtual extern event ITChartEvents_OnCursorToolChangeEventHandler OnCursorToolChange;
+        public virtual extern event ITChartEvents_OnMarkTipToolGetTextEventHandler OnMarkTipToolGetText;
+        public virtual extern event ITChartEvents_OnSeriesAfterDrawValuesEventHandler OnSeriesAfterDrawValues;
+        public virtual extern event ITChartEvents_OnSeriesBeforeDrawValuesEventHandler OnSeriesBeforeDrawValues;
+        public virtual extern event ITChartEvents_OnBeforeDrawChartEventHandler OnBeforeDrawChart;
+        public virtual extern event ITChartEvents_OnGetSeriesContourLevelEventHandler OnGetSeriesContourLevel;
+        public virtual extern event ITChartEvents_OnGetSeriesPointerStyleEventHandler OnGetSeriesPointerStyle;
+        public virtual extern event ITChartEvents_OnGetSeriesMarkEventHandler OnGetSeriesMark;
+        public virtual extern event ITChartEvents_OnTimerEventHandler OnTimer;
+        public virtual extern event ITChartEvents_OnDatabaseRecordEventHandler OnDatabaseRecord;
+        public virtual extern event ITChartEvents_OnGetLegendTextEventHandler OnGetLegendText;
+        public virtual extern event ITChartEvents_OnGetLegendPosEventHandler OnGetLegendPos;
+        public virtual extern event ITChartEvents_OnAllowScrollEventHandler OnAllowScroll;
+        public virtual extern event ITChartEvents_OnZoomEventHandler OnZoom;
+        public virtual extern event ITChartEvents_OnUndoZoomEventHandler OnUndoZoom;
+        public virtual extern event ITChartEvents_OnStartDragEventHandler OnStartDrag;
+        public virtual extern event ITChartEvents_OnScrollEventHandler OnScroll;
+        public virtual extern event ITChartEvents_OnResizeEventHandler OnResize;
+        public virtual extern event ITChartEvents_OnPageChangeEventHandler OnPageChange;
+        public virtual extern event ITChartEvents_OnMouseUpEventHandler OnMouseUp;
+        public virtual extern event ITChartEvents_OnMouseMoveEventHandler OnMouseMove;
+        public virtual extern event ITChartEvents_OnMouseDownEventHandler OnMouseDown;
+        public virtual extern event ITChartEvents_OnGetNextAxisLabelEventHandler OnGetNextAxisLabel;
+        public virtual extern event ITChartEvents_OnGetLegendRectEventHandler OnGetLegendRect;
+        public virtual extern event ITChartEvents_OnGetAxisLabelEventHandler OnGetAxisLabel;
+        public virtual extern event ITChartEvents_OnExitEventHandler OnExit;
+        public virtual extern event ITChartEvents_OnEnterEventHandler OnEnter;
+        public virtual extern event ITChartEvents_OnEndDragEventHandler OnEndDrag;
+        public virtual extern event ITChartEvents_OnDragOverEventHandler OnDragOver;
+        public virtual extern event ITChartEvents_OnDragDropEventHandler OnDragDrop;
+        public virtual extern event ITChartEvents_OnDblClickEventHandler OnDblClick;
+        public virtual extern event ITChartEvents_OnClickSeriesEventHandler OnClickSeries;
+        public virtual extern event ITChartEvents_OnClickLegendEventHandler OnClickLegend;
+        public virtual extern event ITChartEvents_OnClickBackgroundEventHandler OnClickBackground;
+        public virtual extern event ITChartEvents_OnClickAxisEventHandler OnClickAxis;
+        public virtual extern event ITChartEvents_OnClickEventHandler OnClick;
+        public virtual extern event ITChartEvents_OnBeforeDrawAxesEventHandler OnBeforeDrawAxes;
+        public virtual extern event ITChartEvents_OnBeforeDrawSeriesEventHandler OnBeforeDrawSeries;
+        public virtual extern event ITChartEvents_OnAfterDrawEventHandler OnAfterDraw;
     }
 
     [ComImportAttribute()]
@@ -229,6 +305,8 @@ namespace TeeChart
         [DispIdAttribute(317)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void RepositionControls();
+        
+        public virtual extern event ITeeCommanderEvents_OnEditedChartEventHandler OnEditedChart;
     }
     
     /// <summary>
@@ -292,6 +370,13 @@ namespace TeeChart
         [DispIdAttribute(307)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void Repaint();
+        
+        public virtual extern event ITeeListBoxEvents_OnMouseMoveEventHandler OnMouseMove;
+        public virtual extern event ITeeListBoxEvents_OnMouseDownEventHandler OnMouseDown;
+        public virtual extern event ITeeListBoxEvents_OnMouseUpEventHandler OnMouseUp;
+        public virtual extern event ITeeListBoxEvents_OnChangeActiveEventHandler OnChangeActive;
+        public virtual extern event ITeeListBoxEvents_OnClickEventHandler OnClick;
+        public virtual extern event ITeeListBoxEvents_OnDblClickSeriesEventHandler OnDblClickSeries;
     }
 
     [ComImportAttribute()]
@@ -328,6 +413,9 @@ namespace TeeChart
         [DispIdAttribute(16)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void AddChartLink([In()] int Value);
+        
+        public virtual extern event ITeePreviewPanelEvents_OnAfterDrawEventHandler OnAfterDraw;
+        public virtual extern event ITeePreviewPanelEvents_OnChangeMarginsEventHandler OnChangeMargins;
     }
 
     [ComImportAttribute()]

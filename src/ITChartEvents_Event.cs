@@ -1,0 +1,88 @@
+using System.Runtime.InteropServices;
+
+namespace TeeChart{
+	/// <summary>
+	/// The events of ITChartEvents as .NET events. The runtime reads ComEventInterface to create
+	/// ITChartEvents_EventProvider with the control object, which then advises one sink per handler.
+	/// </summary>
+	[ComEventInterface(typeof(ITChartEvents), typeof(ITChartEvents_EventProvider))]
+	[ComVisible(false)]
+	public interface ITChartEvents_Event
+	{
+		event ITChartEvents_OnAnnotationToolClickEventHandler OnAnnotationToolClick;
+		event ITChartEvents_OnSelectorToolSelectedEventHandler OnSelectorToolSelected;
+		event ITChartEvents_OnSelectorToolResizingEventHandler OnSelectorToolResizing;
+		event ITChartEvents_OnSelectorToolResizedEventHandler OnSelectorToolResized;
+		event ITChartEvents_OnSelectorToolDraggingEventHandler OnSelectorToolDragging;
+		event ITChartEvents_OnSelectorToolDraggedEventHandler OnSelectorToolDragged;
+		event ITChartEvents_OnDrawLineToolSelectingEventHandler OnDrawLineToolSelecting;
+		event ITChartEvents_OnDragPointToolDragPointEventHandler OnDragPointToolDragPoint;
+		event ITChartEvents_OnColorLineToolEndDragLineEventHandler OnColorLineToolEndDragLine;
+		event ITChartEvents_OnColorLineToolDragLineEventHandler OnColorLineToolDragLine;
+		event ITChartEvents_OnColorLineToolBeginDragLineEventHandler OnColorLineToolBeginDragLine;
+		event ITChartEvents_OnRotateToolRotateEventHandler OnRotateToolRotate;
+		event ITChartEvents_OnColorBandToolClickEventHandler OnColorBandToolClick;
+		event ITChartEvents_OnLegendDrawSymbolEventHandler OnLegendDrawSymbol;
+		event ITChartEvents_OnDrawAxisLabelEventHandler OnDrawAxisLabel;
+		event ITChartEvents_OnSurfaceNearestToolSelectCellEventHandler OnSurfaceNearestToolSelectCell;
+		event ITChartEvents_OnLegendScrollBarToolScrolledEventHandler OnLegendScrollBarToolScrolled;
+		event ITChartEvents_OnKeyUpEventHandler OnKeyUp;
+		event ITChartEvents_OnKeyDownEventHandler OnKeyDown;
+		event ITChartEvents_OnBeforePrintEventHandler OnBeforePrint;
+		event ITChartEvents_OnNearestToolChangeEventHandler OnNearestToolChange;
+		event ITChartEvents_OnGaugeChangeEventHandler OnGaugeChange;
+		event ITChartEvents_OnCompressFunctionGetDateEventHandler OnCompressFunctionGetDate;
+		event ITChartEvents_OnFunctionCalculateEventHandler OnFunctionCalculate;
+		event ITChartEvents_OnGanttToolResizeBarEventHandler OnGanttToolResizeBar;
+		event ITChartEvents_OnGanttToolDragBarEventHandler OnGanttToolDragBar;
+		event ITChartEvents_OnSeriesAnimationToolStepEventHandler OnSeriesAnimationToolStep;
+		event ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler OnSeriesContourBeforeDrawLevel;
+		event ITChartEvents_OnMouseLeaveSeriesEventHandler OnMouseLeaveSeries;
+		event ITChartEvents_OnMouseEnterSeriesEventHandler OnMouseEnterSeries;
+		event ITChartEvents_OnSeriesBeforeAddEventHandler OnSeriesBeforeAdd;
+		event ITChartEvents_OnCalendarSeriesChangeEventHandler OnCalendarSeriesChange;
+		event ITChartEvents_OnDrawLineToolSelectLineEventHandler OnDrawLineToolSelectLine;
+		event ITChartEvents_OnDrawLineToolDraggedLineEventHandler OnDrawLineToolDraggedLine;
+		event ITChartEvents_OnDrawLineToolNewLineEventHandler OnDrawLineToolNewLine;
+		event ITChartEvents_OnDrawLineToolLineDragEventHandler OnDrawLineToolLineDrag;
+		event ITChartEvents_OnCursorToolChangeEventHandler OnCursorToolChange;
+		event ITChartEvents_OnMarkTipToolGetTextEventHandler OnMarkTipToolGetText;
+		event ITChartEvents_OnSeriesAfterDrawValuesEventHandler OnSeriesAfterDrawValues;
+		event ITChartEvents_OnSeriesBeforeDrawValuesEventHandler OnSeriesBeforeDrawValues;
+		event ITChartEvents_OnBeforeDrawChartEventHandler OnBeforeDrawChart;
+		event ITChartEvents_OnGetSeriesContourLevelEventHandler OnGetSeriesContourLevel;
+		event ITChartEvents_OnGetSeriesPointerStyleEventHandler OnGetSeriesPointerStyle;
+		event ITChartEvents_OnGetSeriesMarkEventHandler OnGetSeriesMark;
+		event ITChartEvents_OnTimerEventHandler OnTimer;
+		event ITChartEvents_OnDatabaseRecordEventHandler OnDatabaseRecord;
+		event ITChartEvents_OnGetLegendTextEventHandler OnGetLegendText;
+		event ITChartEvents_OnGetLegendPosEventHandler OnGetLegendPos;
+		event ITChartEvents_OnAllowScrollEventHandler OnAllowScroll;
+		event ITChartEvents_OnZoomEventHandler OnZoom;
+		event ITChartEvents_OnUndoZoomEventHandler OnUndoZoom;
+		event ITChartEvents_OnStartDragEventHandler OnStartDrag;
+		event ITChartEvents_OnScrollEventHandler OnScroll;
+		event ITChartEvents_OnResizeEventHandler OnResize;
+		event ITChartEvents_OnPageChangeEventHandler OnPageChange;
+		event ITChartEvents_OnMouseUpEventHandler OnMouseUp;
+		event ITChartEvents_OnMouseMoveEventHandler OnMouseMove;
+		event ITChartEvents_OnMouseDownEventHandler OnMouseDown;
+		event ITChartEvents_OnGetNextAxisLabelEventHandler OnGetNextAxisLabel;
+		event ITChartEvents_OnGetLegendRectEventHandler OnGetLegendRect;
+		event ITChartEvents_OnGetAxisLabelEventHandler OnGetAxisLabel;
+		event ITChartEvents_OnExitEventHandler OnExit;
+		event ITChartEvents_OnEnterEventHandler OnEnter;
+		event ITChartEvents_OnEndDragEventHandler OnEndDrag;
+		event ITChartEvents_OnDragOverEventHandler OnDragOver;
+		event ITChartEvents_OnDragDropEventHandler OnDragDrop;
+		event ITChartEvents_OnDblClickEventHandler OnDblClick;
+		event ITChartEvents_OnClickSeriesEventHandler OnClickSeries;
+		event ITChartEvents_OnClickLegendEventHandler OnClickLegend;
+		event ITChartEvents_OnClickBackgroundEventHandler OnClickBackground;
+		event ITChartEvents_OnClickAxisEventHandler OnClickAxis;
+		event ITChartEvents_OnClickEventHandler OnClick;
+		event ITChartEvents_OnBeforeDrawAxesEventHandler OnBeforeDrawAxes;
+		event ITChartEvents_OnBeforeDrawSeriesEventHandler OnBeforeDrawSeries;
+		event ITChartEvents_OnAfterDrawEventHandler OnAfterDraw;
+	}
+}
