@@ -39,18 +39,21 @@ namespace TeeChart.Stubs
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
         delegate int NotImplementedMethod(IntPtr self, IntPtr result);
 
+        // The vtable and its delegates are shared and live for the whole process: the runtime may
+        // release a connection point from its finalizer thread after its control is gone. Each
+        // connection point maps to its control here, and every call through the vtable holds this
+        // lock.
+        static readonly Dictionary<IntPtr, ControlStandIn> owners = new Dictionary<IntPtr, ControlStandIn>();
+        static readonly Delegate[] methods;
+        static readonly IntPtr vtable;
+
         readonly Type source;
         readonly SortedDictionary<int, object> sinks = new SortedDictionary<int, object>();
         readonly Dictionary<IntPtr, int> referenceCounts = new Dictionary<IntPtr, int>();
-        readonly Delegate[] methods;
-        readonly IntPtr vtable;
         int lastCookie;
 
-        public ControlStandIn(Type coclass)
+        static ControlStandIn()
         {
-            var sources = (ComSourceInterfacesAttribute)Attribute.GetCustomAttribute(coclass, typeof(ComSourceInterfacesAttribute));
-            source = coclass.Assembly.GetType(sources.Value.Split('\0')[0], true);
-
             // IConnectionPoint's vtable order: the three IUnknown members, then its own five.
             methods = new Delegate[] {
                 new QueryInterfaceMethod(QueryInterface),
@@ -67,11 +70,17 @@ namespace TeeChart.Stubs
                 Marshal.WriteIntPtr(vtable, i * IntPtr.Size, Marshal.GetFunctionPointerForDelegate(methods[i]));
         }
 
-        public int Connections { get { return sinks.Count; } }
+        public ControlStandIn(Type coclass)
+        {
+            var sources = (ComSourceInterfacesAttribute)Attribute.GetCustomAttribute(coclass, typeof(ComSourceInterfacesAttribute));
+            source = coclass.Assembly.GetType(sources.Value.Split('\0')[0], true);
+        }
+
+        public int Connections { get { lock (owners) return sinks.Count; } }
 
         public int Lookups { get; private set; }
 
-        public int References { get { return referenceCounts.Values.Sum(); } }
+        public int References { get { lock (owners) return referenceCounts.Values.Sum(); } }
 
         public T Events<T>()
         {
@@ -82,7 +91,10 @@ namespace TeeChart.Stubs
         public object[] Raise(int dispId, params object[] args)
         {
             MethodInfo method = source.GetMethods().Single(m => ((DispIdAttribute)Attribute.GetCustomAttribute(m, typeof(DispIdAttribute))).Value == dispId);
-            foreach (object sink in sinks.Values.ToList())
+            List<object> advised;
+            lock (owners)
+                advised = sinks.Values.ToList();
+            foreach (object sink in advised)
                 method.Invoke(sink, args);
             return args;
         }
@@ -94,7 +106,11 @@ namespace TeeChart.Stubs
                 throw new COMException("The control offers no connection point for " + iid, CONNECT_E_NOCONNECTION);
             IntPtr point = Marshal.AllocHGlobal(IntPtr.Size);
             Marshal.WriteIntPtr(point, vtable);
-            referenceCounts[point] = 0;
+            lock (owners)
+            {
+                owners.Add(point, this);
+                referenceCounts.Add(point, 0);
+            }
             return Marshal.GetObjectForIUnknown(point);
         }
 
@@ -118,7 +134,7 @@ namespace TeeChart.Stubs
             throw new NotImplementedException();
         }
 
-        int QueryInterface(IntPtr self, ref Guid iid, out IntPtr instance)
+        static int QueryInterface(IntPtr self, ref Guid iid, out IntPtr instance)
         {
             if (iid != IID_IUnknown && iid != IID_IConnectionPoint)
             {
@@ -130,29 +146,36 @@ namespace TeeChart.Stubs
             return S_OK;
         }
 
-        uint AddRef(IntPtr self)
+        static uint AddRef(IntPtr self)
         {
-            return (uint)++referenceCounts[self];
+            lock (owners)
+                return (uint)++owners[self].referenceCounts[self];
         }
 
-        uint Release(IntPtr self)
+        static uint Release(IntPtr self)
         {
-            return (uint)--referenceCounts[self];
+            lock (owners)
+                return (uint)--owners[self].referenceCounts[self];
         }
 
-        int Advise(IntPtr self, IntPtr sink, out int cookie)
+        static int Advise(IntPtr self, IntPtr sink, out int cookie)
         {
-            cookie = ++lastCookie;
-            sinks.Add(cookie, Marshal.GetObjectForIUnknown(sink));
+            lock (owners)
+            {
+                var owner = owners[self];
+                cookie = ++owner.lastCookie;
+                owner.sinks.Add(cookie, Marshal.GetObjectForIUnknown(sink));
+            }
             return S_OK;
         }
 
-        int Unadvise(IntPtr self, int cookie)
+        static int Unadvise(IntPtr self, int cookie)
         {
-            return sinks.Remove(cookie) ? S_OK : CONNECT_E_NOCONNECTION;
+            lock (owners)
+                return owners[self].sinks.Remove(cookie) ? S_OK : CONNECT_E_NOCONNECTION;
         }
 
-        int NotImplemented(IntPtr self, IntPtr result)
+        static int NotImplemented(IntPtr self, IntPtr result)
         {
             return E_NOTIMPL;
         }
