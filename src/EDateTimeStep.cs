@@ -39,6 +39,8 @@ namespace TeeChart
         [TypeLibVar((short)1)]
         dtTwoHours,
         [TypeLibVar((short)1)]
+        dtFourHours,
+        [TypeLibVar((short)1)]
         dtSixHours,
         [TypeLibVar((short)1)]
         dtTwelveHours,

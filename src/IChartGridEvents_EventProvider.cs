@@ -56,14 +56,14 @@ namespace TeeChart{
 
 		/// <summary>
 		/// The list is null until the first add, so calling this before any handler has been added
-		/// throws.
+		/// finds no sink and changes nothing.
 		/// </summary>
 		public void remove_OnClick(IChartGridEvents_OnClickEventHandler value)
 		{
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int iLen = m_aEventSinkHelpers.Count;
+				int iLen = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i=0;i < iLen;i++)
 				{
 					IChartGridEvents_SinkHelper aEventSinkHelper = (IChartGridEvents_SinkHelper) m_aEventSinkHelpers[i];

@@ -59,8 +59,8 @@ namespace TeeChart{
 			try
 			{
 				// The list is null before the first add and after the last removal, so calling
-				// remove at those times throws.
-				int iLen = m_aEventSinkHelpers.Count;
+				// remove at those times finds no sink and changes nothing.
+				int iLen = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i=0;i < iLen;i++)
 				{
 					ITeeCommanderEvents_SinkHelper aEventSinkHelper = (ITeeCommanderEvents_SinkHelper) m_aEventSinkHelpers[i];

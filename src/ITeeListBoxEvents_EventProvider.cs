@@ -65,7 +65,7 @@ namespace TeeChart{
 				// The loop searches sinks of every event kind, but only one whose OnMouseMove
 				// field equals value can match; sinks of the other kinds have null here and are
 				// skipped.
-				int iLen = m_aEventSinkHelpers.Count;
+				int iLen = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i=0;i < iLen;i++)
 				{
 					ITeeListBoxEvents_SinkHelper aEventSinkHelper = (ITeeListBoxEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -119,8 +119,8 @@ namespace TeeChart{
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				// Throws when nothing has been added yet, because the list is still null.
-				int iLen = m_aEventSinkHelpers.Count;
+				// Finds no sink when nothing has been added yet, because the list is still null.
+				int iLen = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i=0;i < iLen;i++)
 				{
 					ITeeListBoxEvents_SinkHelper aEventSinkHelper = (ITeeListBoxEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -175,7 +175,7 @@ namespace TeeChart{
 			{
 				// The match compares delegates with Equals, so a newly built delegate for the same
 				// target and method matches.
-				int iLen = m_aEventSinkHelpers.Count;
+				int iLen = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i=0;i < iLen;i++)
 				{
 					ITeeListBoxEvents_SinkHelper aEventSinkHelper = (ITeeListBoxEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -226,7 +226,7 @@ namespace TeeChart{
 			try
 			{
 				// Index is passed through unchanged from the control; it is not checked here.
-				int iLen = m_aEventSinkHelpers.Count;
+				int iLen = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i=0;i < iLen;i++)
 				{
 					ITeeListBoxEvents_SinkHelper aEventSinkHelper = (ITeeListBoxEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -278,7 +278,7 @@ namespace TeeChart{
 			{
 				// Only the OnClick field is compared, so a click sink never matches a handler of
 				// another event kind.
-				int iLen = m_aEventSinkHelpers.Count;
+				int iLen = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i=0;i < iLen;i++)
 				{
 					ITeeListBoxEvents_SinkHelper aEventSinkHelper = (ITeeListBoxEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -330,7 +330,7 @@ namespace TeeChart{
 			{
 				// Only the first matching sink is removed; a handler added twice needs two
 				// removals.
-				int iLen = m_aEventSinkHelpers.Count;
+				int iLen = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i=0;i < iLen;i++)
 				{
 					ITeeListBoxEvents_SinkHelper aEventSinkHelper = (ITeeListBoxEvents_SinkHelper) m_aEventSinkHelpers[i];

@@ -59,9 +59,9 @@ namespace TeeChart{
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				// Throws before the first add and after the last removal, because the list is null
-				// then.
-				int iLen = m_aEventSinkHelpers.Count;
+				// Finds no sink before the first add and after the last removal, because the list is
+				// null then.
+				int iLen = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i=0;i < iLen;i++)
 				{
 					ITeePreviewPanelEvents_SinkHelper aEventSinkHelper = (ITeePreviewPanelEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -115,7 +115,7 @@ namespace TeeChart{
 			{
 				// Only the ChangeMargins field is compared, so AfterDraw sinks are skipped even
 				// when value is null.
-				int iLen = m_aEventSinkHelpers.Count;
+				int iLen = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count;
 				for (int i=0;i < iLen;i++)
 				{
 					ITeePreviewPanelEvents_SinkHelper aEventSinkHelper = (ITeePreviewPanelEvents_SinkHelper) m_aEventSinkHelpers[i];

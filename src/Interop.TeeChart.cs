@@ -105,7 +105,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnAnnotationToolClick(ITChartEvents_OnAnnotationToolClickEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 // The bound is read once, before the loop. This is sound only because every path
                 // that calls RemoveAt breaks right after it, so the stale bound never indexes past
                 // the shorter list.
@@ -170,7 +170,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnSelectorToolSelected(ITChartEvents_OnSelectorToolSelectedEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnSelectorToolSelectedDelegate != null) 
@@ -213,7 +213,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnSelectorToolResizing(ITChartEvents_OnSelectorToolResizingEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnSelectorToolResizingDelegate != null) 
@@ -256,7 +256,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnSelectorToolResized(ITChartEvents_OnSelectorToolResizedEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnSelectorToolResizedDelegate != null) 
@@ -299,7 +299,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnSelectorToolDragging(ITChartEvents_OnSelectorToolDraggingEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnSelectorToolDraggingDelegate != null) 
@@ -342,7 +342,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnSelectorToolDragged(ITChartEvents_OnSelectorToolDraggedEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnSelectorToolDraggedDelegate != null) 
@@ -385,7 +385,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnDrawLineToolSelecting(ITChartEvents_OnDrawLineToolSelectingEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnDrawLineToolSelectingDelegate != null) 
@@ -428,7 +428,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnDragPointToolDragPoint(ITChartEvents_OnDragPointToolDragPointEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnDragPointToolDragPointDelegate != null) 
@@ -471,7 +471,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnColorLineToolEndDragLine(ITChartEvents_OnColorLineToolEndDragLineEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnColorLineToolEndDragLineDelegate != null) 
@@ -514,7 +514,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnColorLineToolDragLine(ITChartEvents_OnColorLineToolDragLineEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnColorLineToolDragLineDelegate != null) 
@@ -556,7 +556,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnColorLineToolBeginDragLine(ITChartEvents_OnColorLineToolBeginDragLineEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnColorLineToolBeginDragLineDelegate != null) 
@@ -599,7 +599,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnRotateToolRotate(ITChartEvents_OnRotateToolRotateEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnRotateToolRotateDelegate != null) 
@@ -642,7 +642,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnColorBandToolClick(ITChartEvents_OnColorBandToolClickEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnColorBandToolClickDelegate != null) 
@@ -684,7 +684,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnLegendDrawSymbol(ITChartEvents_OnLegendDrawSymbolEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnLegendDrawSymbolDelegate != null) 
@@ -727,7 +727,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnDrawAxisLabel(ITChartEvents_OnDrawAxisLabelEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnDrawAxisLabelDelegate != null) 
@@ -770,7 +770,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnSurfaceNearestToolSelectCell(ITChartEvents_OnSurfaceNearestToolSelectCellEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnSurfaceNearestToolSelectCellDelegate != null) 
@@ -812,7 +812,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnLegendScrollBarToolScrolled(ITChartEvents_OnLegendScrollBarToolScrolledEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnLegendScrollBarToolScrolledDelegate != null) 
@@ -853,7 +853,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnKeyUp(ITChartEvents_OnKeyUpEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnKeyUpDelegate != null) 
@@ -895,7 +895,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnKeyDown(ITChartEvents_OnKeyDownEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnKeyDownDelegate != null) 
@@ -937,7 +937,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnBeforePrint(ITChartEvents_OnBeforePrintEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnBeforePrintDelegate != null) 
@@ -979,7 +979,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnNearestToolChange(ITChartEvents_OnNearestToolChangeEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnNearestToolChangeDelegate != null) 
@@ -1020,7 +1020,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnGaugeChange(ITChartEvents_OnGaugeChangeEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnGaugeChangeDelegate != null) 
@@ -1062,7 +1062,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnCompressFunctionGetDate(ITChartEvents_OnCompressFunctionGetDateEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnCompressFunctionGetDateDelegate != null) 
@@ -1104,7 +1104,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnFunctionCalculate(ITChartEvents_OnFunctionCalculateEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnFunctionCalculateDelegate != null) 
@@ -1147,7 +1147,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnGanttToolResizeBar(ITChartEvents_OnGanttToolResizeBarEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnGanttToolResizeBarDelegate != null) 
@@ -1189,7 +1189,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnGanttToolDragBar(ITChartEvents_OnGanttToolDragBarEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnGanttToolDragBarDelegate != null) 
@@ -1231,7 +1231,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnSeriesAnimationToolStep(ITChartEvents_OnSeriesAnimationToolStepEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnSeriesAnimationToolStepDelegate != null) 
@@ -1273,7 +1273,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnSeriesContourBeforeDrawLevel(ITChartEvents_OnSeriesContourBeforeDrawLevelEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnSeriesContourBeforeDrawLevelDelegate != null) 
@@ -1315,7 +1315,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnMouseLeaveSeries(ITChartEvents_OnMouseLeaveSeriesEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnMouseLeaveSeriesDelegate != null) 
@@ -1356,7 +1356,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnMouseEnterSeries(ITChartEvents_OnMouseEnterSeriesEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnMouseEnterSeriesDelegate != null) 
@@ -1398,7 +1398,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnSeriesBeforeAdd(ITChartEvents_OnSeriesBeforeAddEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnSeriesBeforeAddDelegate != null) 
@@ -1439,7 +1439,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnCalendarSeriesChange(ITChartEvents_OnCalendarSeriesChangeEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnCalendarSeriesChangeDelegate != null) 
@@ -1481,7 +1481,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnDrawLineToolSelectLine(ITChartEvents_OnDrawLineToolSelectLineEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnDrawLineToolSelectLineDelegate != null) 
@@ -1522,7 +1522,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnDrawLineToolDraggedLine(ITChartEvents_OnDrawLineToolDraggedLineEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnDrawLineToolDraggedLineDelegate != null) 
@@ -1564,7 +1564,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnDrawLineToolNewLine(ITChartEvents_OnDrawLineToolNewLineEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnDrawLineToolNewLineDelegate != null) 
@@ -1606,7 +1606,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnDrawLineToolLineDrag(ITChartEvents_OnDrawLineToolLineDragEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnDrawLineToolLineDragDelegate != null) 
@@ -1647,7 +1647,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnCursorToolChange(ITChartEvents_OnCursorToolChangeEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnCursorToolChangeDelegate != null) 
@@ -1689,7 +1689,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnMarkTipToolGetText(ITChartEvents_OnMarkTipToolGetTextEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnMarkTipToolGetTextDelegate != null) 
@@ -1731,7 +1731,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnSeriesAfterDrawValues(ITChartEvents_OnSeriesAfterDrawValuesEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnSeriesAfterDrawValuesDelegate != null) 
@@ -1773,7 +1773,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnSeriesBeforeDrawValues(ITChartEvents_OnSeriesBeforeDrawValuesEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnSeriesBeforeDrawValuesDelegate != null) 
@@ -1815,7 +1815,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnBeforeDrawChart(ITChartEvents_OnBeforeDrawChartEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnBeforeDrawChartDelegate != null) 
@@ -1856,7 +1856,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnGetSeriesContourLevel(ITChartEvents_OnGetSeriesContourLevelEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnGetSeriesContourLevelDelegate != null) 
@@ -1899,7 +1899,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnGetSeriesPointerStyle(ITChartEvents_OnGetSeriesPointerStyleEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnGetSeriesPointerStyleDelegate != null) 
@@ -1941,7 +1941,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnGetSeriesMark(ITChartEvents_OnGetSeriesMarkEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnGetSeriesMarkDelegate != null) 
@@ -1983,7 +1983,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnTimer(ITChartEvents_OnTimerEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnTimerDelegate != null) 
@@ -2024,7 +2024,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnDatabaseRecord(ITChartEvents_OnDatabaseRecordEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnDatabaseRecordDelegate != null) 
@@ -2066,7 +2066,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnGetLegendText(ITChartEvents_OnGetLegendTextEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnGetLegendTextDelegate != null) 
@@ -2107,7 +2107,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnGetLegendPos(ITChartEvents_OnGetLegendPosEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnGetLegendPosDelegate != null) 
@@ -2149,7 +2149,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnAllowScroll(ITChartEvents_OnAllowScrollEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnAllowScrollDelegate != null) 
@@ -2190,7 +2190,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnZoom(ITChartEvents_OnZoomEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnZoomDelegate != null) 
@@ -2231,7 +2231,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnUndoZoom(ITChartEvents_OnUndoZoomEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnUndoZoomDelegate != null) 
@@ -2273,7 +2273,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnStartDrag(ITChartEvents_OnStartDragEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnStartDragDelegate != null) 
@@ -2314,7 +2314,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnScroll(ITChartEvents_OnScrollEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnScrollDelegate != null) 
@@ -2355,7 +2355,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnResize(ITChartEvents_OnResizeEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnResizeDelegate != null) 
@@ -2396,7 +2396,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnPageChange(ITChartEvents_OnPageChangeEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnPageChangeDelegate != null) 
@@ -2437,7 +2437,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnMouseUp(ITChartEvents_OnMouseUpEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnMouseUpDelegate != null) 
@@ -2478,7 +2478,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnMouseMove(ITChartEvents_OnMouseMoveEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnMouseMoveDelegate != null) 
@@ -2519,7 +2519,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnMouseDown(ITChartEvents_OnMouseDownEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnMouseDownDelegate != null) 
@@ -2561,7 +2561,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnGetNextAxisLabel(ITChartEvents_OnGetNextAxisLabelEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnGetNextAxisLabelDelegate != null) 
@@ -2602,7 +2602,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnGetLegendRect(ITChartEvents_OnGetLegendRectEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnGetLegendRectDelegate != null) 
@@ -2643,7 +2643,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnGetAxisLabel(ITChartEvents_OnGetAxisLabelEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnGetAxisLabelDelegate != null) 
@@ -2685,7 +2685,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnExit(ITChartEvents_OnExitEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnExitDelegate != null) 
@@ -2726,7 +2726,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnEnter(ITChartEvents_OnEnterEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnEnterDelegate != null) 
@@ -2768,7 +2768,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnEndDrag(ITChartEvents_OnEndDragEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnEndDragDelegate != null) 
@@ -2809,7 +2809,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnDragOver(ITChartEvents_OnDragOverEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnDragOverDelegate != null) 
@@ -2850,7 +2850,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnDragDrop(ITChartEvents_OnDragDropEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnDragDropDelegate != null) 
@@ -2893,7 +2893,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnDblClick(ITChartEvents_OnDblClickEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnDblClickDelegate != null) 
@@ -2934,7 +2934,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnClickSeries(ITChartEvents_OnClickSeriesEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnClickSeriesDelegate != null) 
@@ -2976,7 +2976,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnClickLegend(ITChartEvents_OnClickLegendEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnClickLegendDelegate != null) 
@@ -3017,7 +3017,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnClickBackground(ITChartEvents_OnClickBackgroundEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnClickBackgroundDelegate != null) 
@@ -3059,7 +3059,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnClickAxis(ITChartEvents_OnClickAxisEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnClickAxisDelegate != null) 
@@ -3101,7 +3101,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnClick(ITChartEvents_OnClickEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnClickDelegate != null) 
@@ -3142,7 +3142,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnBeforeDrawAxes(ITChartEvents_OnBeforeDrawAxesEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnBeforeDrawAxesDelegate != null) 
@@ -3183,7 +3183,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnBeforeDrawSeries(ITChartEvents_OnBeforeDrawSeriesEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnBeforeDrawSeriesDelegate != null) 
@@ -3225,7 +3225,7 @@ namespace TeeChart {
         /// </summary>
         public void remove_OnAfterDraw(ITChartEvents_OnAfterDrawEventHandler value) {
             lock (this) {
-                int tempSinkCount = m_aEventSinkHelpers.Count;
+                int tempSinkCount = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 for (int tempCounter = 0; (tempCounter < tempSinkCount); tempCounter = (tempCounter + 1)) {
                     ITChartEvents_SinkHelper tempSinkHelper = ((ITChartEvents_SinkHelper)(m_aEventSinkHelpers[tempCounter]));
                     if (((tempSinkHelper.m_OnAfterDrawDelegate != null) 

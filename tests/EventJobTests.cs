@@ -87,4 +87,44 @@ public class EventJobTests
             new object[] { "drawn" },
         }, seen);
     }
+
+    // Removes once before the first add, then adds and removes, then removes once more after the
+    // last sink is gone; neither extra removal throws or leaves a connection.
+    static void RemoveAroundOneAdd(ControlStandIn control, System.Action add, System.Action remove)
+    {
+        remove();
+        add();
+        remove();
+        remove();
+        Assert.Equal(0, control.Connections);
+    }
+
+    [Fact]
+    public void RemovingBeforeTheFirstAddOrAfterTheLastRemoveChangesNothing()
+    {
+        var chart = new ControlStandIn(typeof(TChartClass));
+        var chartEvents = chart.Events<ITChartEvents_Event>();
+        ITChartEvents_OnClickEventHandler chartClick = () => { };
+        RemoveAroundOneAdd(chart, () => chartEvents.OnClick += chartClick, () => chartEvents.OnClick -= chartClick);
+
+        var grid = new ControlStandIn(typeof(ChartGridClass));
+        var gridEvents = grid.Events<IChartGridEvents_Event>();
+        IChartGridEvents_OnClickEventHandler gridClick = () => { };
+        RemoveAroundOneAdd(grid, () => gridEvents.OnClick += gridClick, () => gridEvents.OnClick -= gridClick);
+
+        var commander = new ControlStandIn(typeof(TeeCommanderClass));
+        var commanderEvents = commander.Events<ITeeCommanderEvents_Event>();
+        ITeeCommanderEvents_OnEditedChartEventHandler edited = () => { };
+        RemoveAroundOneAdd(commander, () => commanderEvents.OnEditedChart += edited, () => commanderEvents.OnEditedChart -= edited);
+
+        var listBox = new ControlStandIn(typeof(TeeListBoxClass));
+        var listBoxEvents = listBox.Events<ITeeListBoxEvents_Event>();
+        ITeeListBoxEvents_OnClickEventHandler listBoxClick = () => { };
+        RemoveAroundOneAdd(listBox, () => listBoxEvents.OnClick += listBoxClick, () => listBoxEvents.OnClick -= listBoxClick);
+
+        var panel = new ControlStandIn(typeof(TeePreviewPanelClass));
+        var panelEvents = panel.Events<ITeePreviewPanelEvents_Event>();
+        ITeePreviewPanelEvents_OnAfterDrawEventHandler drawn = () => { };
+        RemoveAroundOneAdd(panel, () => panelEvents.OnAfterDraw += drawn, () => panelEvents.OnAfterDraw -= drawn);
+    }
 }

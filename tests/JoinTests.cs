@@ -30,4 +30,11 @@ public class JoinTests
             Assert.Contains(eventInterface, join.EventProvider.GetInterfaces());
         }
     }
+
+    // Each step keeps the number that its position gives, from 0 to 28 for dtNone.
+    [Fact]
+    public void DateTimeStepsKeepTheirNumbers()
+    {
+        Assert.Equal(28, (int)EDateTimeStep.dtNone);
+    }
 }
