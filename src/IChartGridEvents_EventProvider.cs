@@ -101,7 +101,19 @@ namespace TeeChart{
 
 		public void Dispose()
 		{
-			// Nothing is unadvised here; connections stay open until each handler is removed.
+			// Unadvises every sink still advised and releases the connection point; the next add
+			// calls Init again.
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (IChartGridEvents_SinkHelper aEventSinkHelper in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -95,7 +95,19 @@ namespace TeeChart{
 
 		public void Dispose()
 		{
-			// No Unadvise happens here; handlers stay connected until they are removed one by one.
+			// Unadvises every sink still advised and releases the connection point; the next add
+			// calls Init again.
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (ITeeCommanderEvents_SinkHelper aEventSinkHelper in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -368,7 +368,19 @@ namespace TeeChart{
 
 		public void Dispose()
 		{
-			// Only stops finalization; open connections stay advised.
+			// Unadvises every sink still advised and releases the connection point; the next add
+			// calls Init again.
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (ITeeListBoxEvents_SinkHelper aEventSinkHelper in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			GC.SuppressFinalize(this);
 		}
 	}

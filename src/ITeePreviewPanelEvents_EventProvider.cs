@@ -149,7 +149,19 @@ namespace TeeChart{
 
 		public void Dispose()
 		{
-			// Does not unadvise; any remaining sinks stay connected to the control.
+			// Unadvises every sink still advised and releases the connection point; the next add
+			// calls Init again.
+			lock (this)
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (ITeePreviewPanelEvents_SinkHelper aEventSinkHelper in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			GC.SuppressFinalize(this);
 		}
 	}
