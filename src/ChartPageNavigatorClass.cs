@@ -10,7 +10,7 @@ namespace TeeChart
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("3A4FFDBD-21B6-4EE5-80A4-10E901006D93")]
-    [TypeLibType((short)34)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     public class ChartPageNavigatorClass : IChartPageNavigator, ChartPageNavigator
     {
         /// <summary>

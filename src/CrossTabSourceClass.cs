@@ -9,7 +9,7 @@ namespace TeeChart
     /// </summary>
     [ComImport]
     [Guid("6C0877B1-60C0-44C7-9E5A-CEA7EC80B3F4")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     public class CrossTabSourceClass : ICrossTabSource, CrossTabSource
     {

@@ -3,25 +3,25 @@ using System.Runtime.InteropServices;
 namespace TeeChart
 {
     /// <summary>
-    /// The first seven members are hidden in the type library, but psSmallDots still takes ordinal
+    /// The first seven members are read-only in the type library, but psSmallDots still takes ordinal
     /// 7 from its position.
     /// </summary>
     [Guid("5876F1D3-1737-49FB-8557-3B2494473282")]
     public enum EChartPenStyle
     {
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         psSolid,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         psDash,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         psDot,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         psDashDot,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         psDashDotDot,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         psClear,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         psInsideFrame,
         psSmallDots
     }

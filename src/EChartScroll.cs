@@ -3,18 +3,18 @@ using System.Runtime.InteropServices;
 namespace TeeChart
 {
     /// <summary>
-    /// All four members are hidden from the type library; their values are 0 to 3.
+    /// All four members are read-only in the type library; their values are 0 to 3.
     /// </summary>
     [Guid("9F26CDD2-03A3-4CB4-A144-702911F64BA0")]
     public enum EChartScroll
     {
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         pmNone,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         pmHorizontal,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         pmVertical,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         pmBoth
     }
 }

@@ -9,7 +9,7 @@ namespace TeeChart
     [Guid("83BDC5E1-6455-4060-BC40-630BA3666642")]
     public enum EConstants
     {
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         clTeeColor = 0x20000000,
         clNone = 0x1FFFFFFF
     }

@@ -3,60 +3,60 @@ using System.Runtime.InteropServices;
 namespace TeeChart
 {
     /// <summary>
-    /// Steps are numbered by position from 0 (dtOneMicrosecond) to 28 (dtNone). The hidden flag
+    /// Steps are numbered by position from 0 (dtOneMicrosecond) to 28 (dtNone). The read-only flag
     /// applies only up to dtTwoMonths and has no effect on the values. Inserting a step would shift
     /// every later number.
     /// </summary>
     [Guid("2C059786-C790-412F-B219-091AE7AFF136")]
     public enum EDateTimeStep
     {
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         dtOneMicrosecond,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         dtOneMillisecond,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         dtOneSecond,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         dtFiveSeconds,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         dtTenSeconds,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         dtFifteenSeconds,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         dtThirtySeconds,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         dtOneMinute,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         dtFiveMinutes,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         dtTenMinutes,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         dtFifteenMinutes,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         dtThirtyMinutes,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         dtOneHour,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         dtTwoHours,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         dtFourHours,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         dtSixHours,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         dtTwelveHours,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         dtOneDay,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         dtTwoDays,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         dtThreeDays,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         dtOneWeek,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         dtHalfMonth,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         dtOneMonth,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         dtTwoMonths,
         dtThreeMonths,
         dtFourMonths,

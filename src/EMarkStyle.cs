@@ -3,29 +3,29 @@ using System.Runtime.InteropServices;
 namespace TeeChart
 {
     /// <summary>
-    /// The first nine styles (0 to 8) are hidden in the type library. smsXY is still visible and
+    /// The first nine styles (0 to 8) are read-only in the type library. smsXY is not marked and
     /// takes value 9 from its position.
     /// </summary>
     [Guid("8C60D75F-8ADB-485B-BDFE-383FE866A2E4")]
     public enum EMarkStyle
     {
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         smsValue,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         smsPercent,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         smsLabel,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         smsLabelPercent,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         smsLabelValue,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         smsLegend,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         smsPercentTotal,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         smsLabelPercentTotal,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         smsXValue,
         smsXY
     }

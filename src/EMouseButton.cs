@@ -8,11 +8,11 @@ namespace TeeChart
     [Guid("7C599A73-55B8-4FC6-9A4D-1F179E3DF972")]
     public enum EMouseButton
     {
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         mbLeft = 1,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         mbRight = 2,
-        [TypeLibVar((short)1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         mbMiddle = 4
     }
 }

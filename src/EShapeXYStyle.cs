@@ -10,10 +10,10 @@ namespace TeeChart
     [Guid("2D19F024-CFD7-4A98-A50E-769FDB0E0173")]
     public enum EShapeXYStyle
     {
-        [TypeLibVar(1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         xysPixels = 0,
 
-        [TypeLibVar(1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         xysAxis = 1,
 
         xysAxisOrigin = 2,

@@ -11,13 +11,13 @@ namespace TeeChart
     [Guid("15786E56-B16C-4CBB-857E-A90A80170C3D")]
     public enum EShiftState
     {
-        [TypeLibVar(1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         ssShift = 1,
 
-        [TypeLibVar(1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         ssAlt = 2,
 
-        [TypeLibVar(1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         ssCtrl = 4,
 
         ssNone = 0,

@@ -11,13 +11,13 @@ namespace TeeChart
     [Guid("D867150F-8283-4D04-B7E4-497054904EF1")]
     public enum ETextAlignment
     {
-        [TypeLibVar(1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         aLeft = 0,
 
-        [TypeLibVar(1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         aRight = 1,
 
-        [TypeLibVar(1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         aCenter = 2,
     }
 }

@@ -5,13 +5,13 @@ namespace TeeChart
     
     
     /// <summary>
-    /// Only cfPolynomial carries the read-only variable flag TypeLibVar(1). The values must still
+    /// Only cfPolynomial carries the read-only variable flag TypeLibVar(TypeLibVarFlags.FReadOnly). The values must still
     /// match the library.
     /// </summary>
     [Guid("9FEB6BE1-F943-48DA-9F20-FC23592C7535")]
     public enum ETypeFitting
     {
-        [TypeLibVar(1)]
+        [TypeLibVar(TypeLibVarFlags.FReadOnly)]
         cfPolynomial = 0,
 
         cfLogarithmic = 1,

@@ -10,7 +10,7 @@ namespace TeeChart
     /// match the COM component, not the order in which members are declared.
     /// </summary>
     [Guid("BA6779DB-B5E7-4329-A08D-10353EB8108A")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IADXFunction
     {

@@ -6,7 +6,7 @@ namespace TeeChart
     
     
     [Guid("8619575E-C181-44BF-BEFC-495CD15942DE")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IAnnotationCallout : ICallout
     {

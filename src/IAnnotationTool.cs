@@ -10,7 +10,7 @@ namespace TeeChart
     /// order must stay as they are for late and early binding to agree.
     /// </summary>
     [Guid("E52C2A42-56C5-4EB7-B0C7-D39106344D87")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IAnnotationTool
     {

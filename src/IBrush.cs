@@ -8,7 +8,7 @@ namespace TeeChart
     /// COM interop declaration; member order and DispIds must match the type library, since calls
     /// bind by vtable slot and dispatch id.
     /// </summary>
-    [Guid("7BAEFFF9-1361-46E7-9DFA-F90FF3C7E12C"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("7BAEFFF9-1361-46E7-9DFA-F90FF3C7E12C"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IBrush
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace TeeChart
     /// Vtable layout continues after IPoint3DSeries; reordering members here shifts every slot and
     /// breaks calls into the component.
     /// </summary>
-    [Guid("D1E15CCE-49CF-40D1-B2BA-AB17189EB27A"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("D1E15CCE-49CF-40D1-B2BA-AB17189EB27A"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IBubble3DSeries : IPoint3DSeries
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace TeeChart
     /// <summary>
     /// Vtable layout continues after IPointSeries; member order must follow the type library.
     /// </summary>
-    [Guid("525EE6F2-ED2A-4C34-B87D-1ACF442C1A31"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("525EE6F2-ED2A-4C34-B87D-1ACF442C1A31"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IBubbleSeries : IPointSeries
     {
         [DispId(1)]

@@ -8,7 +8,7 @@ namespace TeeChart
     /// Exposes only the Constant setting; other function behaviour is reached through other
     /// interfaces.
     /// </summary>
-    [Guid("D1CF64C7-94AD-4142-B009-A02066817EBA"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("D1CF64C7-94AD-4142-B009-A02066817EBA"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICCIFunction
     {
         [DispId(0xc9)]

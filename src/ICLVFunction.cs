@@ -4,7 +4,7 @@ namespace TeeChart
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("D276F6CD-6676-45EB-9027-E9ADDF396915"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("D276F6CD-6676-45EB-9027-E9ADDF396915"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICLVFunction
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace TeeChart
     /// Vtable layout continues after ITeeCustomShape; the member order below must match the type
     /// library even where DispIds are out of sequence.
     /// </summary>
-    [Guid("C4D32B12-5691-47EC-9840-81C9A19F8EDE"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("C4D32B12-5691-47EC-9840-81C9A19F8EDE"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICalendarCell : ITeeCustomShape
     {
         [ComAliasName("stdole.OLE_COLOR"), DispId(0x6c)]

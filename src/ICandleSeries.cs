@@ -9,7 +9,7 @@ namespace TeeChart
     /// through IDispatch by DispId; members must keep the library's order and DispIds or the vtable
     /// slots no longer match.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("33A36289-30EE-41B3-9192-C3444EE2DD6F")]
     [ComImport()]
     public interface ICandleSeries : IPointSeries

@@ -16,7 +16,7 @@ namespace TeeChart
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("65E7F4F2-9297-4B01-997D-844DB5114C21")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICustom3DGridSeries : ICustom3DPaletteSeries {
         /// <summary>
         /// InternalCall plus ComImport means the body is the native COM method. Nothing runs in

@@ -14,7 +14,7 @@ namespace TeeChart
     /// from the chart's series objects to succeed.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("84473F82-D3C3-4CB9-899F-F2E770597639")]
     public interface ICustom3DPaletteSeries : ICustom3DSeries {
         /// <summary>

@@ -7,7 +7,7 @@ namespace TeeChart
     /// COM import of the pie series interface; the GUID and every DispId must match the registered
     /// type library, because calls go through IDispatch by these numbers.
     /// </summary>
-    [ComImport, Guid("1B8C7E9C-6CAF-44BA-B95F-A8AC3C562D94"), TypeLibType(4160)]
+    [ComImport, Guid("1B8C7E9C-6CAF-44BA-B95F-A8AC3C562D94"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IPieSeries : ICircledSeries
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace TeeChart
     /// <summary>
     /// COM import of the pie tool; the GUID and DispIds must match the type library.
     /// </summary>
-    [ComImport, Guid("9598677C-00CA-44D0-973E-F99003A25D73"), TypeLibType(4160)]
+    [ComImport, Guid("9598677C-00CA-44D0-973E-F99003A25D73"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IPieTool : ICustomToolSeries
     {
         /// <summary>

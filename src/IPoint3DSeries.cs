@@ -6,7 +6,7 @@ namespace TeeChart
     /// <summary>
     /// COM import of the 3D point series; the GUID and DispIds must match the type library.
     /// </summary>
-    [ComImport, Guid("A353E06F-6D68-4C32-8029-C16AED92C705"), TypeLibType(4160)]
+    [ComImport, Guid("A353E06F-6D68-4C32-8029-C16AED92C705"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IPoint3DSeries : ICustom3DSeries
     {
         /// <summary>

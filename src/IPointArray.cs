@@ -6,7 +6,7 @@ namespace TeeChart
     /// <summary>
     /// COM import of the point collection; the GUID and DispIds must match the type library.
     /// </summary>
-    [ComImport, Guid("1DA91119-FBF8-4258-BFA0-09C95992B564"), TypeLibType(4160)]
+    [ComImport, Guid("1DA91119-FBF8-4258-BFA0-09C95992B564"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IPointArray
     {
         [DispId(0xc9)]

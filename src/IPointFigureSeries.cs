@@ -7,7 +7,7 @@ namespace TeeChart
     /// COM import of the point-and-figure series; it inherits no base interface here, so only these
     /// members are reachable through it.
     /// </summary>
-    [ComImport, Guid("C3A6611C-BB4F-4CE9-AE6B-DFEBE35524D2"), TypeLibType(4160)]
+    [ComImport, Guid("C3A6611C-BB4F-4CE9-AE6B-DFEBE35524D2"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IPointFigureSeries
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace TeeChart
     /// COM import of the point series; the attribute order does not matter, but the GUID must match
     /// the type library.
     /// </summary>
-    [ComImport, TypeLibType(4160), Guid("C4A0A481-78F0-4E55-8C0B-5DDE0F941793")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("C4A0A481-78F0-4E55-8C0B-5DDE0F941793")]
     public interface IPointSeries
     {
         [DispId(1)]

@@ -9,7 +9,7 @@ namespace TeeChart
     /// vtable or through IDispatch. The members of this interface must stay in the declared order,
     /// because that order sets the vtable slots the component expects.
     /// </summary>
-    [ComImport, TypeLibType(4160), Guid("958562A2-EE42-4FBF-8DDC-F2731364CE0D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("958562A2-EE42-4FBF-8DDC-F2731364CE0D")]
     public interface ISeriesAnimationTool : ICustomToolSeries
     {
         /// <summary>

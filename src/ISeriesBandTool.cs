@@ -8,7 +8,7 @@ namespace TeeChart
     /// Dual interface (4160). The member order here fixes the vtable layout, so members must not be
     /// reordered, inserted or removed.
     /// </summary>
-    [ComImport, Guid("B38DFCA0-E58C-47EE-A98F-4175E1FAFECE"), TypeLibType(4160)]
+    [ComImport, Guid("B38DFCA0-E58C-47EE-A98F-4175E1FAFECE"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISeriesBandTool : ICustomToolSeries
     {
         /// <summary>

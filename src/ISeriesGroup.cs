@@ -8,7 +8,7 @@ namespace TeeChart
     /// Dual interface (4160). The declared order of members is the vtable order, so it must be
     /// kept.
     /// </summary>
-    [ComImport, TypeLibType(4160), Guid("A6B9FBB2-04C3-45C9-BCD7-2FC7C2F0FB23")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("A6B9FBB2-04C3-45C9-BCD7-2FC7C2F0FB23")]
     public interface ISeriesGroup
     {
         /// <summary>

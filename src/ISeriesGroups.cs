@@ -7,7 +7,7 @@ namespace TeeChart
     /// <summary>
     /// Dual interface (4160). The vtable order must match the declaration order.
     /// </summary>
-    [ComImport, TypeLibType(4160), Guid("8C62DEBC-E051-4B48-821F-A9830BBD2373")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("8C62DEBC-E051-4B48-821F-A9830BBD2373")]
     public interface ISeriesGroups
     {
         /// <summary>

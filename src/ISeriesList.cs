@@ -7,7 +7,7 @@ namespace TeeChart
     /// <summary>
     /// Dual interface (4160). Members must not be reordered.
     /// </summary>
-    [ComImport, TypeLibType(4160), Guid("35CDCB69-D82C-498E-95F0-347D789D6CB7")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("35CDCB69-D82C-498E-95F0-347D789D6CB7")]
     public interface ISeriesList
     {
         /// <summary>

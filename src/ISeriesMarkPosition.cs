@@ -7,7 +7,7 @@ namespace TeeChart
     /// <summary>
     /// Dual interface (4160). The property order fixes the vtable slots.
     /// </summary>
-    [ComImport, TypeLibType(4160), Guid("E0CAA718-5AC0-46A9-BE97-E42516B1DFBB")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("E0CAA718-5AC0-46A9-BE97-E42516B1DFBB")]
     public interface ISeriesMarkPosition
     {
         /// <summary>

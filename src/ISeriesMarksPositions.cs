@@ -7,7 +7,7 @@ namespace TeeChart
     /// <summary>
     /// Dual interface (4160). The vtable order follows the declaration order.
     /// </summary>
-    [ComImport, Guid("4278272E-7406-4D93-BA71-4C55C1D91D90"), TypeLibType(4160)]
+    [ComImport, Guid("4278272E-7406-4D93-BA71-4C55C1D91D90"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISeriesMarksPositions
     {
         /// <summary>

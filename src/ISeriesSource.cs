@@ -7,7 +7,7 @@ namespace TeeChart
     /// <summary>
     /// Dual interface (4160). It derives from ITeeLinked, so it inherits that interface's members.
     /// </summary>
-    [ComImport, Guid("52A5198C-3766-40CB-B0B0-BCCA9B267A1F"), TypeLibType(4160)]
+    [ComImport, Guid("52A5198C-3766-40CB-B0B0-BCCA9B267A1F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISeriesSource : ITeeLinked
     {
         /// <summary>

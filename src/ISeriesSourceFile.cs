@@ -8,7 +8,7 @@ namespace TeeChart
     /// COM interop does not lay out inherited members in the vtable. Because of that, the
     /// ISeriesSource members are declared again here, in the same order, ahead of the new ones.
     /// </summary>
-    [ComImport, TypeLibType(4160), Guid("6CD80043-61DA-4802-B04A-6BC028D4847C")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("6CD80043-61DA-4802-B04A-6BC028D4847C")]
     public interface ISeriesSourceFile : ISeriesSource, ITeeLinked
     {
         /// <summary>

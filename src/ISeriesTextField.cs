@@ -7,7 +7,7 @@ namespace TeeChart
     /// <summary>
     /// Dual interface (4160). The member order sets the vtable order.
     /// </summary>
-    [ComImport, TypeLibType(4160), Guid("1DE0BDC2-CAEF-4ABF-963F-C5DA79188F23")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("1DE0BDC2-CAEF-4ABF-963F-C5DA79188F23")]
     public interface ISeriesTextField
     {
         /// <summary>

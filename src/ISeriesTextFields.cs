@@ -7,7 +7,7 @@ namespace TeeChart
     /// <summary>
     /// Dual interface (4160). The declared order must be kept.
     /// </summary>
-    [ComImport, Guid("F2B2FA5A-5525-420C-ACDF-B98FF29C1C2C"), TypeLibType(4160)]
+    [ComImport, Guid("F2B2FA5A-5525-420C-ACDF-B98FF29C1C2C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISeriesTextFields
     {
         /// <summary>

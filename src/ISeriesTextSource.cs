@@ -8,7 +8,7 @@ namespace TeeChart
     /// Every inherited member from ISeriesSource and ISeriesSourceFile is declared again, in base
     /// order, so the vtable slots line up. The new members must stay after them.
     /// </summary>
-    [ComImport, TypeLibType(4160), Guid("7039771A-09BF-48C2-8C39-D4C072A8F98F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("7039771A-09BF-48C2-8C39-D4C072A8F98F")]
     public interface ISeriesTextSource : ISeriesSourceFile, ITeeLinked
     {
         [DispId(-552), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

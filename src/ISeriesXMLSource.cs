@@ -8,7 +8,7 @@ namespace TeeChart
     /// This declares the whole inherited member list again, in base order, as ISeriesTextSource
     /// does. That keeps the vtable slots aligned.
     /// </summary>
-    [ComImport, TypeLibType(4160), Guid("2E840EB6-205D-4B05-9F8F-ACA42234997B")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("2E840EB6-205D-4B05-9F8F-ACA42234997B")]
     public interface ISeriesXMLSource : ISeriesSourceFile, ITeeLinked
     {
         [DispId(-552), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -9,7 +9,7 @@ namespace TeeChart
     /// native object through the DispIds, so the GUID, the DispIds and the member order must stay
     /// as they are or calls land on the wrong slot.
     /// </summary>
-    [ComImport, Guid("75D82B14-E909-45C4-B965-FC27F56307FF"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("75D82B14-E909-45C4-B965-FC27F56307FF"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISurfaceNearestTool : ICustomToolSeries
     {
         /// <summary>

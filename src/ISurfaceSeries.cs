@@ -8,7 +8,7 @@ namespace TeeChart
     /// Derives from ICustom3DGridSeries, so the inherited members occupy the earlier vtable slots.
     /// Members declared here must keep this order to line up with the native type library.
     /// </summary>
-    [ComImport, Guid("EDB9BAF3-6791-48E4-B3F1-CFA41F81CC16"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("EDB9BAF3-6791-48E4-B3F1-CFA41F81CC16"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISurfaceSeries : ICustom3DGridSeries
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace TeeChart
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("83246299-88DF-47C9-8F6A-656F8D97F226")]
-    [TypeLibTypeAttribute((short)4160)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ITChart
     {
         

@@ -9,7 +9,7 @@ namespace TeeChart
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("CD25D07F-CD30-4810-B712-98C8CF76693E")]
-    [TypeLibTypeAttribute((short)4160)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ITeeListBox
     {
         

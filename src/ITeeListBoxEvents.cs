@@ -8,8 +8,8 @@ namespace TeeChart {
 /// DispId; the DispIds follow the order in which the sink helper declares its methods.
 /// </summary>
 [Guid("6A32DD32-256B-4460-AF95-29C30B50E124")]
-[InterfaceType(((short)2))]
-[TypeLibType(((short)0x1000))]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 [ComImport()]
 public interface ITeeListBoxEvents
 {

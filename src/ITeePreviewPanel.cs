@@ -9,7 +9,7 @@ namespace TeeChart
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("FB24A0A4-BAE9-4C69-9809-7D81E451F479")]
-    [TypeLibTypeAttribute((short)4160)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ITeePreviewPanel
     {
         

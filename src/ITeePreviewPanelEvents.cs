@@ -8,8 +8,8 @@ namespace TeeChart {
 /// DispId; the DispIds follow the order in which the sink helper declares its methods.
 /// </summary>
 [Guid("81311561-54BC-4D0A-A6BC-B0E51DB2F116")]
-[InterfaceType(((short)2))]
-[TypeLibType(((short)0x1000))]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 [ComImport()]
 public interface ITeePreviewPanelEvents
 {

@@ -9,7 +9,7 @@ namespace TeeChart
     /// </summary>
     [ComImportAttribute()]
     [GuidAttribute("6A55D75A-662A-4139-8B3F-A582530A71E1")]
-    [TypeLibTypeAttribute((short)4160)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ITeePreviewer
     {
         

@@ -7,7 +7,7 @@ namespace TeeChart {
     /// by DispId, or early through the vtable. Both the ids and the member order below must
     /// therefore match the component's type library.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("FABB5149-A34E-44C2-88F9-4C0C24A0D7B4")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ITeePreviewerOptions {

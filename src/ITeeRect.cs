@@ -5,7 +5,7 @@ namespace TeeChart {
     /// A read-only rectangle view owned by the component. Only getters are declared, so assigning
     /// any bound is a compile error.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("B24170C0-7555-4C67-B013-B298F959B940")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ITeeRect {

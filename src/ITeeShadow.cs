@@ -5,7 +5,7 @@ namespace TeeChart {
     /// Shadow settings, reached through the Shadow properties of ITeeShape and ITeeShapePanel. With
     /// ComImport and no coclass, this interface cannot be created with new.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("86F4154F-EC08-4F15-9427-6485C88DFD12")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ITeeShadow {

@@ -5,7 +5,7 @@ namespace TeeChart {
     /// Fill, bevel and text settings of a shape. Gradient, Font and Shadow are get-only and return
     /// the component's own sub-objects, which are changed through their own properties.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("AB508DC2-5C64-4237-8DA7-A4036A4C91AE")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ITeeShape {

@@ -7,7 +7,7 @@ namespace TeeChart {
     /// vtable comes from the members declared here, in order, not from ITeeShapePosition.
     /// Inserting, removing or reordering members shifts every later slot.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("BE016FD0-87A5-4E86-894F-B78FC8627BB4")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ITeeShapePanel : ITeeShapePosition {

@@ -9,7 +9,7 @@ namespace TeeChart {
     /// interface as dual and dispatchable, so late-bound callers rely on the DispId values instead.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("6EE82664-7A4D-427B-8EDF-4B5059EB318A")]
     public interface ITowerSeries : ICustom3DGridSeries {
         

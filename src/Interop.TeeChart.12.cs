@@ -70,7 +70,7 @@ namespace TeeChart
     [ComSourceInterfacesAttribute("TeeChart.ITChartEvents\0\0")]
     [GuidAttribute("FAB9B41C-87D6-474D-AB7E-F07D78F2422E")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    [TypeLibTypeAttribute((short)34)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     public class TChartClass : ITChart, TChart, ITChartEvents_Event
     {
         
@@ -294,7 +294,7 @@ namespace TeeChart
     [ComSourceInterfacesAttribute("TeeChart.ITeeCommanderEvents\0\0")]
     [GuidAttribute("CD82C85E-37B7-48E3-9E88-31E140C13C86")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    [TypeLibTypeAttribute((short)34)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     public class TeeCommanderClass : ITeeCommander, TeeCommander, ITeeCommanderEvents_Event
     {
         
@@ -326,7 +326,7 @@ namespace TeeChart
     [ComImportAttribute()]
     [GuidAttribute("1507027F-44E5-4922-A32D-A368E5568EEB")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    [TypeLibTypeAttribute((short)34)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     public class TeeEditorClass : ITeeEditor, TeeEditor
     {
         
@@ -343,7 +343,7 @@ namespace TeeChart
     [ComSourceInterfacesAttribute("TeeChart.ITeeListBoxEvents\0\0")]
     [GuidAttribute("FD4C6B63-1B9B-4F0C-BC1C-7FBD314416BF")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    [TypeLibTypeAttribute((short)34)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     public class TeeListBoxClass : ITeeListBox, TeeListBox, ITeeListBoxEvents_Event
     {
         
@@ -383,7 +383,7 @@ namespace TeeChart
     [ComSourceInterfacesAttribute("TeeChart.ITeePreviewPanelEvents\0\0")]
     [GuidAttribute("68EF1B9D-597E-4386-B591-C011FF363DA4")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    [TypeLibTypeAttribute((short)34)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     public class TeePreviewPanelClass : ITeePreviewPanel, TeePreviewPanel, ITeePreviewPanelEvents_Event
     {
         
@@ -421,7 +421,7 @@ namespace TeeChart
     [ComImportAttribute()]
     [GuidAttribute("1B838A5C-6280-4E97-B983-657772DE71D1")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    [TypeLibTypeAttribute((short)34)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     public class TeePreviewerClass : ITeePreviewer, TeePreviewer
     {
         

@@ -9,12 +9,12 @@ using System.Runtime.InteropServices;
 using System;
 
 /// <summary>
-/// TypeLibType 0x1040 sets the dual and nonextensible flags, so calls dispatch through the vtable
+/// TypeLibType sets the dual and dispatchable flags, so calls dispatch through the vtable
 /// in declaration order; reordering or removing members shifts slots and breaks binding against the
 /// registered type library.
 /// </summary>
 [Guid("EBEDCFDC-A198-4879-8873-F20A29395688")]
-[TypeLibType(((short)0x1040))]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 [ComImport()]
 public interface IChartFont
 {
@@ -157,11 +157,11 @@ public interface IChartFont
 }
 
 /// <summary>
-/// 0x1050 adds the dispatchable flag to dual and nonextensible; members inherited from ITeeLinked
+/// The hidden flag is added to dual and dispatchable; members inherited from ITeeLinked
 /// occupy the earlier vtable slots, so that base must be declared with the same layout.
 /// </summary>
 [Guid("D2AC7C95-F049-4FFD-950F-12DD98A35FC8")]
-[TypeLibType(((short)0x1050))]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
 [ComImport()]
 public interface IChartGrid : ITeeLinked
 {
@@ -197,8 +197,8 @@ public interface IChartGrid : ITeeLinked
 /// and the order of members here does not matter.
 /// </summary>
 [Guid("4FDFD2C6-B512-4A50-B2F3-E838CD0528FB")]
-[InterfaceType(((short)2))]
-[TypeLibType(((short)0x1000))]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 [ComImport()]
 public interface IChartGridEvents
 {
@@ -220,7 +220,7 @@ public delegate void IChartGridEvents_OnClickEventHandler();
 
 [ComImport()]
 [Guid("77B0FF2B-EA2D-4176-851D-4F39DA8AA4C6")]
-[TypeLibType(((short)0x1040))]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface IChartGridCols
 {
     // Property: Col
@@ -250,15 +250,15 @@ public interface IChartGridCols
     [DispId(4)]
     int this[[In()] int Index]
     {
-        // TypeLibFunc 0x40 marks the accessor hidden in the type library; it is still reachable
+        // TypeLibFunc marks the accessor hidden in the type library; it is still reachable
         // through the Widths indexer.
         [DispId(4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)0x40))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         get;
         [DispId(4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)0x40))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [param: In()]
         set;
     }
@@ -266,7 +266,7 @@ public interface IChartGridCols
 
 [ComImport()]
 [Guid("A6ED8F33-B795-474D-99EE-D67F76AB2B86")]
-[TypeLibType(((short)0x1040))]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface IChartGridRows
 {
     /// <summary>
@@ -310,7 +310,7 @@ public interface IChartGridRows
 }
 
 [ComImport()]
-[TypeLibType(((short)0x1050))]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
 [Guid("5BB988C7-80AB-401B-8E78-0DE002B4C2D4")]
 public interface IChartGridNavigator
 {
@@ -325,7 +325,7 @@ public interface IChartGridNavigator
 
 [ComImport()]
 [Guid("E842A07D-568A-42B8-91F6-7360FC8A7162")]
-[TypeLibType(((short)0x1040))]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface IChartImageTool : ICustomToolSeries
 {
     // Property: Series
@@ -357,7 +357,7 @@ public interface IChartImageTool : ICustomToolSeries
 }
 
 [ComImport()]
-[TypeLibType(((short)0x1050))]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
 [Guid("9A0B6E3C-FE98-4DD7-88FC-ADF5EBC82AC3")]
 public interface IChartPageNavigator : ITeeLinked
 {
@@ -372,7 +372,7 @@ public interface IChartPageNavigator : ITeeLinked
 
 [ComImport()]
 [Guid("1902ED9F-8A2E-427A-AEE6-4B288D64428B")]
-[TypeLibType(((short)0x1040))]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface ICircleLabels
 {
     // Property: Visible
@@ -430,7 +430,7 @@ public interface ICircleLabels
 
 [ComImport()]
 [Guid("E391FA8C-CE91-40CA-AF14-BC1338A7B351")]
-[TypeLibType(((short)0x1040))]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface ICircledSeries
 {
     // Property: XRadius
@@ -553,7 +553,7 @@ public interface ICircledSeries
 
 [ComImport()]
 [Guid("78E1DA68-C85C-4F37-8A9B-6F0B2AD4ECE9")]
-[TypeLibType(((short)0x1050))]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
 public interface IChartEditorPanel : ITeeLinked
 {
     [DispId(-552)]

@@ -7,7 +7,7 @@ namespace TeeChart {
     /// or removing a member shifts every later slot, and early-bound calls then reach the wrong
     /// method.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("4E435CCC-2B1F-44BA-8605-24058834285D")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IContourSeries : ICustom3DGridSeries {
@@ -328,7 +328,7 @@ namespace TeeChart {
     /// This interface uses the same dual, dispatchable flags as the others in this file, so the
     /// same slot-order rule applies.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("169FFADB-36A8-4058-9B16-AD858DC545F8")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ICrossTabSource : ISeriesSource {
@@ -350,7 +350,7 @@ namespace TeeChart {
         void Load();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("C45C10F2-31FB-4BE9-BE6F-3956751D1C0F")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ICursorTool : ICustomToolSeries {
@@ -432,7 +432,7 @@ namespace TeeChart {
     /// This interface declares no base interface, unlike the others in this file. Its vtable
     /// therefore holds only the members listed here, in this order.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("B46CB7AA-0292-4F3C-A624-96AF77AE1DEC")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ICurveFittingFunction {

@@ -11,7 +11,7 @@ namespace TeeChart
     /// or name.
     /// </summary>
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("65C6F13C-1513-4AEA-B808-C38BFBA19F59")]
     public interface IColorGridSeries : ICustom3DGridSeries
     {
@@ -133,7 +133,7 @@ namespace TeeChart
     /// Interop view of a COM colour-line tool; GUID and DispIds must match the type library.
     /// </summary>
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("DAF62B83-3C7C-4C25-BCD4-9AE25AD6137F")]
     public interface IColorLineTool : ICustomToolAxis
     {
@@ -169,7 +169,7 @@ namespace TeeChart
 
 
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("6C464DEC-A06F-4443-96B9-DE6A2C659C8F")]
     public interface ICompressFunction
     {
@@ -179,7 +179,7 @@ namespace TeeChart
 
 
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("BD6EEB57-FDD3-4005-BEF7-FF4144634472")]
     public interface IContourLevel
     {
@@ -218,7 +218,7 @@ namespace TeeChart
 
 
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("DFCA987D-F71F-4EDE-8384-8857905BBD11")]
     public interface IContourLevels
     {

@@ -9,7 +9,7 @@ namespace TeeChart
     /// through either path.
     /// </summary>
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("54194DE1-3BCD-4858-9CED-EFB4BE9CE6C7")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IMarks : ITeeCustomShape
@@ -155,7 +155,7 @@ namespace TeeChart
     [Guid("AB8D34F6-F4A9-45EF-9BAE-079940CAEBBD")]
     [ComImport]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMarksCallout : ICallout
     {
         /// <summary>
@@ -221,7 +221,7 @@ namespace TeeChart
     /// Not derived from another interface, so its vtable starts directly after IDispatch; DispIds
     /// 0xc9 to 0xd2 are its own and unrelated to the same numbers on IMarks.
     /// </summary>
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     [Guid("A87DA187-8D4E-414E-B07A-466272F3C514")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
