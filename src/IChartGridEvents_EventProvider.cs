@@ -22,10 +22,8 @@ namespace TeeChart{
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP=null;
-			Guid IID_IChartGridEvents = new Guid(new byte[]{(byte)0xc6,(byte)0xd2,(byte)0xdf,(byte)0x4f,(byte)0x12,(byte)0xb5,(byte)0x50,(byte)0x4a,(byte)0xb2,(byte)0xf3,(byte)0xe8,(byte)0x38,(byte)0xcd,(byte)0x05,(byte)0x28,(byte)0xfb});
-			m_ConnectionPointContainer.FindConnectionPoint(ref IID_IChartGridEvents, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+			Guid IID_IChartGridEvents = new Guid(new byte[]{0xc6,0xd2,0xdf,0x4f,0x12,0xb5,0x50,0x4a,0xb2,0xf3,0xe8,0x38,0xcd,0x05,0x28,0xfb});
+			m_ConnectionPointContainer.FindConnectionPoint(ref IID_IChartGridEvents, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

@@ -22,10 +22,8 @@ namespace TeeChart{
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP=null;
-			Guid IID_ITeeCommanderEvents = new Guid(new byte[]{(byte)0xb2,(byte)0x07,(byte)0x7f,(byte)0x85,(byte)0x34,(byte)0x37,(byte)0xf0,(byte)0x4a,(byte)0xa0,(byte)0x5e,(byte)0x64,(byte)0xd8,(byte)0x33,(byte)0x09,(byte)0x7e,(byte)0x76});
-			m_ConnectionPointContainer.FindConnectionPoint(ref IID_ITeeCommanderEvents, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+			Guid IID_ITeeCommanderEvents = new Guid(new byte[]{0xb2,0x07,0x7f,0x85,0x34,0x37,0xf0,0x4a,0xa0,0x5e,0x64,0xd8,0x33,0x09,0x7e,0x76});
+			m_ConnectionPointContainer.FindConnectionPoint(ref IID_ITeeCommanderEvents, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

@@ -22,10 +22,8 @@ namespace TeeChart{
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP=null;
-			Guid IID_ITeeListBoxEvents = new Guid(new byte[]{(byte)0x32,(byte)0xdd,(byte)0x32,(byte)0x6a,(byte)0x6b,(byte)0x25,(byte)0x60,(byte)0x44,(byte)0xaf,(byte)0x95,(byte)0x29,(byte)0xc3,(byte)0x0b,(byte)0x50,(byte)0xe1,(byte)0x24});
-			m_ConnectionPointContainer.FindConnectionPoint(ref IID_ITeeListBoxEvents, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+			Guid IID_ITeeListBoxEvents = new Guid(new byte[]{0x32,0xdd,0x32,0x6a,0x6b,0x25,0x60,0x44,0xaf,0x95,0x29,0xc3,0x0b,0x50,0xe1,0x24});
+			m_ConnectionPointContainer.FindConnectionPoint(ref IID_ITeeListBoxEvents, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

@@ -22,10 +22,8 @@ namespace TeeChart{
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP=null;
-			Guid IID_ITeePreviewPanelEvents = new Guid(new byte[]{(byte)0x61,(byte)0x15,(byte)0x31,(byte)0x81,(byte)0xbc,(byte)0x54,(byte)0x0a,(byte)0x4d,(byte)0xa6,(byte)0xbc,(byte)0xb0,(byte)0xe5,(byte)0x1d,(byte)0xb2,(byte)0xf1,(byte)0x16});
-			m_ConnectionPointContainer.FindConnectionPoint(ref IID_ITeePreviewPanelEvents, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pCP;
+			Guid IID_ITeePreviewPanelEvents = new Guid(new byte[]{0x61,0x15,0x31,0x81,0xbc,0x54,0x0a,0x4d,0xa6,0xbc,0xb0,0xe5,0x1d,0xb2,0xf1,0x16});
+			m_ConnectionPointContainer.FindConnectionPoint(ref IID_ITeePreviewPanelEvents, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

@@ -32,10 +32,9 @@ namespace TeeChart {
         /// over the provider's life, each time with a new list.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.UCOMIConnectionPoint tempConnectionPoint = null;
             // This identifier is what FindConnectionPoint uses to pick the event interface. The
             // bytes follow the layout the Guid(byte[]) constructor expects.
-            System.Guid tempMyGUID = new System.Guid(new byte[] {
+            System.Guid IID_ITChartEvents = new System.Guid(new byte[] {
                     122, 
                     97, 
                     122, 
@@ -55,8 +54,7 @@ namespace TeeChart {
             // A failure HRESULT from the container surfaces as an exception. Neither field is
             // assigned in that case, so the add method that called Init fails before Advise and
             // the provider stays disconnected.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tempMyGUID, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPointContainer.FindConnectionPoint(ref IID_ITChartEvents, out m_ConnectionPoint);
             // A new list is created each time Init runs. The previous list was set to null at
             // teardown, so no sinks carry over.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
